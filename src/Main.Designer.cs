@@ -775,7 +775,7 @@ namespace HHT_Test_Pattern_Generator_Rev_5._0
             this.gridViewLineNum.DefaultCellStyle = dataGridViewCellStyle2;
             this.gridViewLineNum.Frozen = true;
             this.gridViewLineNum.HeaderText = "Message #";
-            this.gridViewLineNum.MinimumWidth = 70;
+            this.gridViewLineNum.MinimumWidth = 50;
             this.gridViewLineNum.Name = "gridViewLineNum";
             this.gridViewLineNum.ReadOnly = true;
             this.gridViewLineNum.Width = 70;

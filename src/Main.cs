@@ -758,11 +758,13 @@ namespace HHT_Test_Pattern_Generator_Rev_5._0
         }
 
         /// <summary>
-        /// Application.Exit closes every open form, including any graph or interpolate dialog.
+        /// Application.Exit closes every open form, including any graph or interpolate dialog. It raises
+        /// FormClosing again with ApplicationExitCall, which must not call it once more.
         /// </summary>
         private void Main_FormClosing(object sender, FormClosingEventArgs e)
         {
-            System.Windows.Forms.Application.Exit();
+            if (e.CloseReason != CloseReason.ApplicationExitCall)
+                System.Windows.Forms.Application.Exit();
         }
         #endregion
     }
