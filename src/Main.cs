@@ -106,7 +106,7 @@ namespace HHT_Test_Pattern_Generator_Rev_5._0
                             break;
                         }
                     }
-                    while (currBytes != 0x03 || flagBytes[flagBytes.Count - 1] != 0x03 || flagBytes[flagBytes.Count - 2] != 0x03);
+                    while (currBytes != 0x03 || flagBytes[flagBytes.Count - 2] != 0x03 || flagBytes[flagBytes.Count - 3] != 0x03);
 
                     if (!readFailed)
                     {

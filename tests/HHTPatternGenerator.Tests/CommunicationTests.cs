@@ -1,0 +1,81 @@
+using System.Drawing;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using HHT_Test_Pattern_Generator_Rev_5._0;
+using Xunit;
+
+public class CommunicationTests
+{
+    static Main OpenCom1()
+    {
+        Main main = Ui.ShowMain();
+        Ui.Field<ComboBox>(main, "cBoxCom").SelectedIndex = 0;
+        Ui.Click(main, "btnOpen");
+        return main;
+    }
+
+    [Fact]
+    public void OpenConnectsTheHhtAndCloseDisconnects()
+    {
+        using (Main main = OpenCom1())
+        {
+            Assert.Equal("HHT Connected: HHT stand-in", main.tBoxConnection.Text);
+            Assert.Equal(Color.Green, main.tBoxConnection.BackColor);
+            SerialPort port = Ui.Field<SerialPort>(main, "hhtPort");
+            Assert.Equal(115200, port.BaudRate);
+            Assert.Equal(3000, port.ReadTimeout);
+
+            Assert.Equal("Port is already open", Ui.ClickThroughModal(() => Ui.Click(main, "btnOpen")));
+
+            Ui.Click(main, "btnClose");
+            Assert.False(port.IsOpen);
+            Assert.Equal("Please connect the HHT", main.tBoxConnection.Text);
+        }
+    }
+
+    [Fact]
+    public void OpenWithNoPortSelectedAsksForOne()
+    {
+        using (Main main = Ui.ShowMain())
+        {
+            Assert.Equal("Please select a COM Port", Ui.ClickThroughModal(() => Ui.Click(main, "btnOpen")));
+            Assert.False(Ui.Field<SerialPort>(main, "hhtPort").IsOpen);
+        }
+    }
+
+    [Fact]
+    public void RefreshClosesTheOpenPortAndListsThePortsAgain()
+    {
+        using (Main main = OpenCom1())
+        {
+            Ui.Click(main, "btnRefreshPorts");
+            Assert.False(Ui.Field<SerialPort>(main, "hhtPort").IsOpen);
+            Assert.Equal("HHT Not Connected", main.tBoxConnection.Text);
+            Assert.Equal(new object[] { "COM1" }, Ui.Field<ComboBox>(main, "cBoxCom").Items.Cast<object>());
+        }
+    }
+
+    [Fact]
+    public void WriteWithThePortClosedSaysSo()
+    {
+        using (Main main = Ui.ShowMain())
+        {
+            Assert.Equal("Port is not open", Ui.ClickThroughModal(() => Ui.Click(main, "btnWrite")));
+        }
+    }
+
+    [Fact]
+    public void GetVersionAnswersIntoIncomingData()
+    {
+        using (Main main = OpenCom1())
+        {
+            main.incomingData = "";
+            // the designer hides the button, so its handler is called as its click would
+            typeof(Main).GetMethod("btnVersion_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(main, new object[] { null, null });
+            Ui.WaitFor(() => main.incomingData != "");
+            Assert.Equal("stand-in 1.0", main.incomingData);
+        }
+    }
+}
