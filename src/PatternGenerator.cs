@@ -18,20 +18,9 @@ namespace HHT_Test_Pattern_Generator_Rev_5._0
 
         #region Pattern Edit Functions
         // appends count copies of the frame after the last line, each a grid row with its line number and text
-        // the grid is changed through SafeInvoke, since the read pattern is added from the serial port's thread
         public void AddLines(byte[] frame, string text, decimal count, DataGridView grid)
         {
-            Main.SafeInvoke(grid, () =>
-            {
-                List<byte> bytes = new List<byte>(realPattern);
-                for (int i = 0; i < count; i++)
-                {
-                    bytes.AddRange(frame);
-                    currentLine++;
-                    grid.Rows.Add(currentLine, text);
-                }
-                realPattern = bytes.ToArray();
-            });
+            AppendLines(grid, Enumerable.Repeat(Tuple.Create(frame, text), (int)count));
         }
 
         // removes the last count lines, or all of them when there are fewer
@@ -118,17 +107,32 @@ namespace HHT_Test_Pattern_Generator_Rev_5._0
         }
         #endregion
 
-        private void ReplacePattern(DataGridView grid, IEnumerable<string> lines)
+        // appends each frame and its text as a line, the grid is changed through SafeInvoke, since the read
+        //      pattern is added from the serial port's thread; the rows go in at once, since a row at a time
+        //      the grid sizes its columns again for each
+        private void AppendLines(DataGridView grid, IEnumerable<Tuple<byte[], string>> lines)
         {
             Main.SafeInvoke(grid, () =>
             {
-                ClearPattern(grid);
-                foreach (string line in lines)
+                List<byte> bytes = new List<byte>(realPattern);
+                List<DataGridViewRow> rows = new List<DataGridViewRow>();
+                foreach (Tuple<byte[], string> line in lines)
                 {
-                    byte[] frame = new byte[] { 0xC0 }.Concat(Encoding.ASCII.GetBytes(line)).Concat(new byte[] { 0xC1 }).ToArray();
-                    AddLines(frame, line, 1, grid);
+                    bytes.AddRange(line.Item1);
+                    currentLine++;
+                    DataGridViewRow row = new DataGridViewRow();
+                    row.CreateCells(grid, currentLine, line.Item2);
+                    rows.Add(row);
                 }
+                grid.Rows.AddRange(rows.ToArray());
+                realPattern = bytes.ToArray();
             });
+        }
+
+        private void ReplacePattern(DataGridView grid, IEnumerable<string> lines)
+        {
+            ClearPattern(grid);
+            AppendLines(grid, lines.Select(line => Tuple.Create(new byte[] { 0xC0 }.Concat(Encoding.ASCII.GetBytes(line)).Concat(new byte[] { 0xC1 }).ToArray(), line)));
         }
 
         // the text of each frame, the bytes between 0xC0 and 0xC1, bytes outside frames are skipped
