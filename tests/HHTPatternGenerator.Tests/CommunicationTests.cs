@@ -1,7 +1,6 @@
 using System.Drawing;
 using System.Linq;
 using System.Reflection;
-using System.Threading;
 using System.Windows.Forms;
 using HHT_Test_Pattern_Generator_Rev_5._0;
 using Xunit;
