@@ -376,6 +376,7 @@ namespace HHT_Test_Pattern_Generator_Rev_5._0
             // 
             this.inputTV.Anchor = ((System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Bottom));
             this.inputTV.BackColor = System.Drawing.SystemColors.Window;
+            this.inputTV.DecimalPlaces = 1;
             this.inputTV.Increment = new decimal(new int[] {
             1,
             0,

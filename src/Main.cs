@@ -148,11 +148,13 @@ namespace HHT_Test_Pattern_Generator_Rev_5._0
                     incomingData += hhtPort.ReadExisting();
 
                     // out temporary textbox for debugging, not visable to the user
-                    tBoxTemp.Text = incomingData;
+                    SafeInvoke(tBoxTemp, () => { tBoxTemp.Text = incomingData; });
                 }
             }
             catch (Exception)
             {
+                // A read that throws, such as a ReadByte timeout, ends too, so later replies are text again.
+                readFlag = false;
                 MessageBox.Show("Error receiving data", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
@@ -186,14 +188,15 @@ namespace HHT_Test_Pattern_Generator_Rev_5._0
 
                     DateTime startRead = DateTime.Now;
                     // This waits for OnDataReceived, on the serial thread, to fill incomingData
-                    // with the reply. If nothing arrives within 3 seconds, it throws instead of
-                    // hanging.
+                    // with the reply. If nothing arrives within 3 seconds, it closes the port and
+                    // says so instead of hanging, so OPEN can be tried again.
                     while (incomingData == "")
                     {
                         if ((DateTime.Now - startRead).TotalSeconds > 3)
                         {
-                            throw new TimeoutException("Could not connect to HHT, please make sure the HHT is powered on.");
-                            
+                            hhtPort.Close();
+                            MessageBox.Show("Could not connect to HHT, please make sure the HHT is powered on.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                            return;
                         }
                     }
                     // A reply that starts with "?" and has more than two characters loses its
@@ -265,21 +268,31 @@ namespace HHT_Test_Pattern_Generator_Rev_5._0
                 {
                     if ((DateTime.Now - startRead).TotalSeconds > 3)
                     {
-                        throw new TimeoutException("No response from HHT, please restart the HHT");
+                        tBoxConnection.Text = "Error";
+                        tBoxConnection.BackColor = Color.Red;
+                        MessageBox.Show("No response from HHT, please restart the HHT", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        return;
                     }
                 }
 
                 // The pattern body is sent on its own thread, and only after InitWrite has been
-                // answered.
-                Thread m = new Thread(() => pattern.WritePattern(hhtPort));
+                // answered. The status says written once WritePattern has sent it all, and Error
+                // if it fails.
+                Thread m = new Thread(() =>
+                {
+                    try
+                    {
+                        pattern.WritePattern(hhtPort);
+                        SafeInvoke(tBoxConnection, () => { tBoxConnection.Text = "Pattern Written"; });
+                        SafeInvoke(tBoxConnection, () => { tBoxConnection.BackColor = Color.Green; });
+                    }
+                    catch (Exception)
+                    {
+                        SafeInvoke(tBoxConnection, () => { tBoxConnection.Text = "Error"; });
+                        SafeInvoke(tBoxConnection, () => { tBoxConnection.BackColor = Color.Red; });
+                    }
+                });
                 m.Start();
-
-                // These lines run as soon as thread m has started, while WritePattern may still be
-                // sending.
-                tBoxConnection.Text = "Pattern Written";
-                tBoxConnection.BackColor = Color.Green;
-                SafeInvoke(tBoxConnection, () => { tBoxConnection.Text = "Pattern Written"; });
-                SafeInvoke(tBoxConnection, () => { tBoxConnection.BackColor = Color.Green; });
 
             }
             else

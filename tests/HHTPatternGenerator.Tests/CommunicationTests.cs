@@ -1,3 +1,4 @@
+using System;
 using System.Drawing;
 using System.Linq;
 using System.Reflection;
@@ -71,10 +72,54 @@ public class CommunicationTests
         using (Main main = OpenCom1())
         {
             main.incomingData = "";
-            // the designer hides the button, so its handler is called as its click would
-            typeof(Main).GetMethod("btnVersion_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(main, new object[] { null, null });
+            GetVersion(main);
             Ui.WaitFor(() => main.incomingData != "");
             Assert.Equal("stand-in 1.0", main.incomingData);
+        }
+    }
+
+    // the designer hides the button, so its handler is called as its click would
+    static void GetVersion(Main main)
+    {
+        typeof(Main).GetMethod("btnVersion_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(main, new object[] { null, null });
+    }
+
+    [Fact]
+    public void AReadAnsweredWithTextFailsAndLaterAnswersAreTextAgain()
+    {
+        using (Main main = OpenCom1())
+        {
+            // a read is under way, as btnRead_Click starts it, and the HHT answers with text that has no end sequence
+            main.readFlag = true;
+            Assert.Equal("Error receiving data", Ui.ClickThroughModal(() =>
+            {
+                GetVersion(main);
+                // the port's thread shows the box, the timer closes it
+                Func<bool> shown = () => Application.OpenForms.Cast<Form>().Any(form => form.Modal && form.Visible);
+                Ui.WaitFor(shown);
+                Ui.WaitFor(() => !shown());
+            }));
+            main.incomingData = "";
+            GetVersion(main);
+            Ui.WaitFor(() => main.incomingData == "stand-in 1.0");
+        }
+    }
+
+    [Fact]
+    public void AnHhtThatDoesNotAnswerIsReportedAndClosesThePort()
+    {
+        using (Main main = OpenCom1())
+        {
+            // the HHT is powered off: no answer reaches the program
+            SerialPort port = Ui.Field<SerialPort>(main, "hhtPort");
+            port.DataReceived -= (System.IO.Ports.SerialDataReceivedEventHandler)Delegate.CreateDelegate(typeof(System.IO.Ports.SerialDataReceivedEventHandler), main, "OnDataReceived");
+            Assert.Equal("No response from HHT, please restart the HHT", Ui.ClickThroughModal(() => Ui.Click(main, "btnWrite")));
+            Assert.Equal("Error", main.tBoxConnection.Text);
+
+            Ui.Click(main, "btnClose");
+            Assert.Equal("Could not connect to HHT, please make sure the HHT is powered on.", Ui.ClickThroughModal(() => Ui.Click(main, "btnOpen")));
+            Assert.False(port.IsOpen);
+            Assert.Equal("Please connect the HHT", main.tBoxConnection.Text);
         }
     }
 }

@@ -137,9 +137,8 @@ public class HhtPatternTests
             string count = Ui.Field<Label>(main, "lblPatternCharCount").Text;
             Ui.Field<ComboBox>(main, "cBoxTestNum").SelectedIndex = 1;
             Ui.Click(main, "btnWrite");
-            Assert.Equal("Pattern Written", main.tBoxConnection.Text);
-            // the pattern body goes out on its own thread
-            System.Threading.Thread.Sleep(500);
+            // the pattern body goes out on its own thread, which says so once it is sent
+            Ui.WaitFor(() => main.tBoxConnection.Text == "Pattern Written");
             Ui.Click(main, "btnClearPattern");
 
             ReadTest(main, 2);
