@@ -581,11 +581,10 @@ namespace HHT_Test_Pattern_Generator_Rev_5._0
         public void UpdateTime()
         {
             // 100ms per line
-            var temp = pattern.currentLine;
             var timePerLine = 100;
-            var totalTime = (float)temp*(float)timePerLine;
-            float divideBySeconds = totalTime/1000f;
-            SafeInvoke(lblPatternTime, () => { lblPatternTime.Text = divideBySeconds.ToString(); });
+            var totalTime = (float)pattern.currentLine*timePerLine;
+            float totalSeconds = totalTime/1000f;
+            SafeInvoke(lblPatternTime, () => { lblPatternTime.Text = totalSeconds.ToString(); });
         }
         #endregion
 
@@ -722,33 +721,31 @@ namespace HHT_Test_Pattern_Generator_Rev_5._0
         {
             using (plot plot = new plot())
             {
-                List<double> mpValuess =  new List<double>();
-                List<double> mtValuess = new List<double>();
+                List<double> mpPoints =  new List<double>();
+                List<double> mtPoints = new List<double>();
                 if (pattern.realPattern.Length != 0) {
                 // The stored bytes are decoded as UTF-7 and split on '|'. Only fields starting
                 // with "MP=" or "MT=" that parse as numbers are plotted. For example, "MP=64.0"
                 // gives 64.0.
                 string parcedPattern = System.Text.Encoding.UTF7.GetString(pattern.realPattern);
-                foreach (string currLine in parcedPattern.Split('|'))
+                foreach (string currField in parcedPattern.Split('|'))
                 { 
                     
-                    if (currLine.StartsWith("MP=")) { 
-                        if (double.TryParse(currLine.Substring(3), out double num)) {
-                            mpValuess.Add(num);
+                    if (currField.StartsWith("MP=")) { 
+                        if (double.TryParse(currField.Substring(3), out double num)) {
+                            mpPoints.Add(num);
                         }
                     }
-                    if (currLine.StartsWith("MT=")) {
-                        if (double.TryParse(currLine.Substring(3), out double num)) {
-                            mtValuess.Add(num);
+                    if (currField.StartsWith("MT=")) {
+                        if (double.TryParse(currField.Substring(3), out double num)) {
+                            mtPoints.Add(num);
                         }
                     }
                 }
 
-                double[] responses = mpValuess.ToArray();
-                double[] responses2 = mtValuess.ToArray();
                 // The x axis runs from 1 to currentLine, one point per pattern line.
-                double[] responses3 = Enumerable.Range(1, pattern.currentLine).Select(x => (double)x).ToArray();
-                plot.PopulateGraph(responses3, responses, responses2);
+                double[] lineNumbers = Enumerable.Range(1, pattern.currentLine).Select(x => (double)x).ToArray();
+                plot.PopulateGraph(lineNumbers, mpPoints.ToArray(), mtPoints.ToArray());
                 plot.ShowDialog();
                     }
                     else
