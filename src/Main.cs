@@ -552,8 +552,7 @@ namespace HHT_Test_Pattern_Generator_Rev_5._0
         #region Pattern Edit Functions
         private void btnInsertLine_Click(object sender, EventArgs e)
         {
-            byte[] tempByteData = message.GenerateBytePreview();
-            pattern.AddLines(tempByteData, tBoxFramePreview.Text, numLinesToModify.Value, patternGeneratorGridView);
+            pattern.AddLines(message.GenerateBytePreview(), tBoxFramePreview.Text, numLinesToModify.Value, patternGeneratorGridView);
             UpdateCharCount();
             UpdateTime();
         }
@@ -657,8 +656,7 @@ namespace HHT_Test_Pattern_Generator_Rev_5._0
             {
                 message.MP.SetValue(mpValues[i]);
                 tBoxFramePreview.Text = message.GenerateStringPreview();
-                byte[] tempByteData = message.GenerateBytePreview();
-                pattern.AddLines(tempByteData, tBoxFramePreview.Text, 1, patternGeneratorGridView);
+                pattern.AddLines(message.GenerateBytePreview(), tBoxFramePreview.Text, 1, patternGeneratorGridView);
                 UpdateCharCount();
                 UpdateTime();
             }
@@ -670,8 +668,7 @@ namespace HHT_Test_Pattern_Generator_Rev_5._0
             {
                 message.MT.SetValue(mtValues[i]);
                 tBoxFramePreview.Text = message.GenerateStringPreview();
-                byte[] tempByteData = message.GenerateBytePreview();
-                pattern.AddLines(tempByteData, tBoxFramePreview.Text, 1, patternGeneratorGridView);
+                pattern.AddLines(message.GenerateBytePreview(), tBoxFramePreview.Text, 1, patternGeneratorGridView);
                 UpdateCharCount();
                 UpdateTime();
             }
@@ -687,8 +684,7 @@ namespace HHT_Test_Pattern_Generator_Rev_5._0
                 message.MP.SetValue(mpValues[i]);
                 message.MT.SetValue(mtValues[i]);
                 tBoxFramePreview.Text = message.GenerateStringPreview();
-                byte[] tempByteData = message.GenerateBytePreview();
-                pattern.AddLines(tempByteData, tBoxFramePreview.Text, 1, patternGeneratorGridView);
+                pattern.AddLines(message.GenerateBytePreview(), tBoxFramePreview.Text, 1, patternGeneratorGridView);
                 UpdateCharCount();
                 UpdateTime();
             }
