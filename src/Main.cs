@@ -111,7 +111,7 @@ namespace HHT_Test_Pattern_Generator_Rev_5._0
                     if (!readFailed)
                     {
                         // removes the 0x00 padding bytes
-                        List<byte> temp = new List<byte>();
+                        List<byte> unpaddedBytes = new List<byte>();
                         for (int i = 0; i < flagBytes.Count; i++)
                         {
                             // A byte survives only if at least one neighbour is non-zero, so long
@@ -122,13 +122,13 @@ namespace HHT_Test_Pattern_Generator_Rev_5._0
                             {
                                 if (flagBytes[i] != 0x00 || flagBytes[i + 1] == 0xff)
                                 {
-                                    temp.Add(flagBytes[i]);
+                                    unpaddedBytes.Add(flagBytes[i]);
                                 }
                             }
                         }
 
                         //parces the read pattern, then generates a string with the messages and time to change patterns
-                        pattern.ParceReadPattern(patternGeneratorGridView, temp);
+                        pattern.ParceReadPattern(patternGeneratorGridView, unpaddedBytes);
                         UpdateCharCount();
                         UpdateTime();
 
@@ -278,7 +278,7 @@ namespace HHT_Test_Pattern_Generator_Rev_5._0
                 // The pattern body is sent on its own thread, and only after InitWrite has been
                 // answered. The status says written once WritePattern has sent it all, and Error
                 // if it fails.
-                Thread m = new Thread(() =>
+                Thread writeThread = new Thread(() =>
                 {
                     try
                     {
@@ -292,7 +292,7 @@ namespace HHT_Test_Pattern_Generator_Rev_5._0
                         SafeInvoke(tBoxConnection, () => { tBoxConnection.BackColor = Color.Red; });
                     }
                 });
-                m.Start();
+                writeThread.Start();
 
             }
             else
@@ -317,8 +317,8 @@ namespace HHT_Test_Pattern_Generator_Rev_5._0
                 // The slot is read on the UI thread before the worker starts. Index 0..3 maps to
                 // test number 1..4.
                 int slotNum = cBoxTestNum.SelectedIndex + 1;
-                Thread m = new Thread(() => pattern.ReadPattern(hhtPort, patternGeneratorGridView, slotNum));
-                m.Start();
+                Thread readThread = new Thread(() => pattern.ReadPattern(hhtPort, patternGeneratorGridView, slotNum));
+                readThread.Start();
             }
         }
         #endregion
