@@ -91,14 +91,13 @@ public class CommunicationTests
         {
             // a read is under way, as btnRead_Click starts it, and the HHT answers with text that has no end sequence
             main.readFlag = true;
+            bool closed = false;
             Assert.Equal("Error receiving data", Ui.ClickThroughModal(() =>
             {
                 GetVersion(main);
-                // the port's thread shows the box, the timer closes it
-                Func<bool> shown = () => Application.OpenForms.Cast<Form>().Any(form => form.Modal && form.Visible);
-                Ui.WaitFor(shown);
-                Ui.WaitFor(() => !shown());
-            }));
+                // the port's thread shows the box, the timer closes it, maybe before the box is seen here
+                Ui.WaitFor(() => closed && !Application.OpenForms.Cast<Form>().Any(form => form.Modal && form.Visible));
+            }, modal => closed = true));
             main.incomingData = "";
             GetVersion(main);
             Ui.WaitFor(() => main.incomingData == "stand-in 1.0");
