@@ -112,10 +112,16 @@ namespace HHT_Test_Pattern_Generator_Rev_5._0
             return data + "|CRC=" + currentCRC;
         }
 
-        // the frame of the message: 0xC0, the ASCII bytes of the text, 0xC1
+        // the frame of the message
         public byte[] GenerateBytePreview()
         {
-            return new byte[] { 0xC0 }.Concat(Encoding.ASCII.GetBytes(GenerateStringPreview())).Concat(new byte[] { 0xC1 }).ToArray();
+            return Frame(GenerateStringPreview());
+        }
+
+        // the frame of a message text: 0xC0, the ASCII bytes of the text, 0xC1
+        public static byte[] Frame(string text)
+        {
+            return new byte[] { 0xC0 }.Concat(Encoding.ASCII.GetBytes(text)).Concat(new byte[] { 0xC1 }).ToArray();
         }
     }
 }

@@ -132,7 +132,7 @@ namespace HHT_Test_Pattern_Generator_Rev_5._0
         private void ReplacePattern(DataGridView grid, IEnumerable<string> lines)
         {
             ClearPattern(grid);
-            AppendLines(grid, lines.Select(line => Tuple.Create(new byte[] { 0xC0 }.Concat(Encoding.ASCII.GetBytes(line)).Concat(new byte[] { 0xC1 }).ToArray(), line)));
+            AppendLines(grid, lines.Select(line => Tuple.Create(MessageFormat.Frame(line), line)));
         }
 
         // the text of each frame, the bytes between 0xC0 and 0xC1, bytes outside frames are skipped
